@@ -100,19 +100,9 @@ namespace GalmeNo
         [Fact]
         public void ExceptionsCarryTheirMessage()
         {
-            Exception[] made = { new ADEException("ade"), new ANPRException("anpr"), new AuthenticationException("auth") };
-            String[] messages = { "ade", "anpr", "auth" };
-            for (int i = 0; i < made.Length; i++)
-            {
-                try
-                {
-                    throw made[i];
-                }
-                catch (Exception caught)
-                {
-                    Assert.Equal(messages[i], caught.Message);
-                }
-            }
+            Assert.Equal("ade", new ADEException("ade").Message);
+            Assert.Equal("anpr", new ANPRException("anpr").Message);
+            Assert.Equal("auth", new AuthenticationException("auth").Message);
         }
     }
 }
